@@ -45,6 +45,27 @@ public class LevelTests : Scene
 	}
 
 	[Fact]
+	public void ClockStoresLevelsTenToTwentySevenUnderTheirOwnKeys()
+	{
+		foreach (var level in new[] { 12, 17, 20 })
+		{
+			for (int n = 1; n <= 27; n++)
+				PlayerPrefs.SetInt("rata" + n + "aikasave", 50);
+			PlayerPrefs.SetInt("ratasave", level);
+			var clock = Clock();
+			clock.Start();
+			clock.timeUse = 50;
+			clock.stop();
+			Assert.Equal(50, PlayerPrefs.GetInt("rata" + level + "aikasave"));
+			clock.timeUse = 30;
+			clock.stop();
+			Assert.Equal("30", clock.ennatysaika.text);
+			for (int n = 1; n <= 27; n++)
+				Assert.Equal(n == level ? 30 : 50, PlayerPrefs.GetInt("rata" + n + "aikasave"));
+		}
+	}
+
+	[Fact]
 	public void ArrowKeysAddTorqueToTheBall()
 	{
 		var steering = Attach<keulii>("ohjaus");
