@@ -134,8 +134,8 @@ public class osuukomaahan : MonoBehaviour
 			}
 			if (ratataso == 18)
 			{
-				Application.LoadLevel(1);
-				PlayerPrefs.SetInt("ratasave",1);
+				Application.LoadLevel(19);
+				PlayerPrefs.SetInt("ratasave",19);
 			}
 			if (ratataso == 19)
 			{

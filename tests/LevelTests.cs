@@ -113,16 +113,25 @@ public class LevelTests : Scene
 	}
 
 	[Fact]
-	public void GroundRespawnsTheBallAndGoalLoadsTheNextLevel()
+	public void GroundPutsTheBallBackAtItsSpawn()
 	{
 		Application.LoadLevel(1);
 		var ball = Ball(1);
 		ball.OnTriggerEnter(Tagged("maa"));
 		Assert.Equal(new Vector3(1, 2, 3), ball.transform.position);
 		Assert.Equal(1, Application.loadedLevel);
-		ball.OnTriggerEnter(Tagged("maali"));
-		Assert.Equal(2, Application.loadedLevel);
-		Assert.Equal(2, PlayerPrefs.GetInt("ratasave"));
+		Assert.Equal(1, PlayerPrefs.GetInt("ratasave"));
+	}
+
+	[Fact]
+	public void GoalsLeadThroughEveryLevelAndWrapAfterTwentySeven()
+	{
+		for (int level = 1; level <= 27; level++)
+		{
+			Ball(level).OnTriggerEnter(Tagged("maali"));
+			Assert.Equal(level % 27 + 1, Application.loadedLevel);
+			Assert.Equal(level % 27 + 1, PlayerPrefs.GetInt("ratasave"));
+		}
 	}
 
 	[Fact]
