@@ -88,6 +88,7 @@ follow.distance2 = -3;
 var clock = Attach<aika>("kello");
 clock.label = Attach<GUIText>("aikateksti");
 clock.ennatysaika = Attach<GUIText>("ennatysteksti");
+landing.kello = clock;
 var platform = Attach<laattaliikkuuylos>("laatta");
 platform.arvo2 = 3;
 platform.arvo3 = 0;
@@ -129,5 +130,15 @@ Console.WriteLine("key taken: este1 at " + GameObject.Find("este1").transform.po
 Frames(750, () => clock.FixedUpdate());
 Console.WriteLine("clock " + clock.label.text);
 landing.OnTriggerEnter(goal);
-Console.WriteLine("goal reached: level " + Application.loadedLevel + " loaded, ratasave " + PlayerPrefs.GetInt("ratasave"));
+Console.WriteLine("goal reached: rata1aikasave " + PlayerPrefs.GetInt("rata1aikasave") + ", best time shown " + clock.ennatysaika.text);
+Console.WriteLine("next: level " + Application.loadedLevel + " loaded, ratasave " + PlayerPrefs.GetInt("ratasave"));
 Console.WriteLine("GameMusic " + (GameObject.Find("GameMusic") ? "plays" : "gone") + ", pallo " + (GameObject.Find("pallo") ? "still here" : "unloaded"));
+
+Console.WriteLine("== scene 2: Escape back to the menu");
+Input.held.Add(KeyCode.Escape);
+Attach<radaltavalikkoon>("valikko").Update();
+Input.held.Clear();
+Console.WriteLine("level " + Application.loadedLevel + " loaded");
+BuildMenu();
+Console.WriteLine("menu built again: " + Texts(GameObject.Find("map1")) + ", " + Texts(GameObject.Find("map2")));
+Console.WriteLine("MenuMusic " + (GameObject.Find("MenuMusic") ? "plays" : "gone") + ", GameMusic " + (GameObject.Find("GameMusic") ? "plays" : "gone"));

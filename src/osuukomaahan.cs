@@ -13,6 +13,9 @@ public class osuukomaahan : MonoBehaviour
 	// spawnpoint.
 	public Vector3 aPosition;
 	
+	// The level's clock, assigned in the scene; its stop stores the run's time at the goal.
+	public aika kello;
+	
 	// Use this for initialization instanssoidaan spawn pisteelle gameobjectin pallon paikka.
 	public virtual void Start (){
 		// Get position of first spawn, .position.
@@ -39,6 +42,7 @@ public class osuukomaahan : MonoBehaviour
 			Debug.Log("ratalapi");
 			// Spawn player on spawn position.
         	GameObject.Find("pallo").transform.position = aPosition;
+			kello.stop();
 			//jos rata 1
 			if (ratataso == 1)
 			{

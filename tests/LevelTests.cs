@@ -100,6 +100,7 @@ public class LevelTests : Scene
 		PlayerPrefs.SetInt("ratasave", ratasave);
 		var ball = Attach<osuukomaahan>("pallo");
 		ball.transform.position = new Vector3(1, 2, 3);
+		ball.kello = Clock();
 		ball.Start();
 		ball.transform.position = new Vector3(9, -5, 30);
 		return ball;
@@ -132,6 +133,19 @@ public class LevelTests : Scene
 			Assert.Equal(level % 27 + 1, Application.loadedLevel);
 			Assert.Equal(level % 27 + 1, PlayerPrefs.GetInt("ratasave"));
 		}
+	}
+
+	[Fact]
+	public void ARunToTheGoalStoresItsTime()
+	{
+		PlayerPrefs.SetInt("rata1aikasave", 99);
+		var ball = Ball(1);
+		ball.kello.Start();
+		Steps(140, ball.kello);
+		ball.OnTriggerEnter(Tagged("maali"));
+		Assert.Equal(3, PlayerPrefs.GetInt("rata1aikasave"));
+		Assert.Equal("3", ball.kello.ennatysaika.text);
+		Assert.Equal(2, Application.loadedLevel);
 	}
 
 	[Fact]
