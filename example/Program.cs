@@ -11,9 +11,9 @@ T Attach<T>(string objectName) where T : Component, new()
 	return new GameObject(objectName).AddComponent<T>();
 }
 
-Texture Art(string artName)
+string Music()
 {
-	return new Texture(artName);
+	return "MenuMusic " + (GameObject.Find("MenuMusic") ? "plays" : "gone") + ", GameMusic " + (GameObject.Find("GameMusic") ? "plays" : "gone");
 }
 
 string Texts(GameObject map)
@@ -40,21 +40,21 @@ radanvalintaan BuildMenu()
 		new GameObject("map" + n);
 	Attach<menumusic>("MenuMusic").Awake();
 	var grades = Attach<aika2>("grades");
-	grades.kuva1 = Art("grade1");
-	grades.kuva2 = Art("grade2");
-	grades.kuva3 = Art("grade3");
-	grades.kuva4 = Art("grade4");
-	grades.kuva5 = Art("grade5");
+	grades.kuva1 = new Texture("grade1");
+	grades.kuva2 = new Texture("grade2");
+	grades.kuva3 = new Texture("grade3");
+	grades.kuva4 = new Texture("grade4");
+	grades.kuva5 = new Texture("grade5");
 	var select = Attach<radanvalintaan>("select");
-	select.kuva1 = Art("kuva1");
-	select.kuva2 = Art("kuva2");
-	select.kuva3 = Art("kuva3");
-	select.kuva4 = Art("kuva4");
-	select.kuva5 = Art("kuva5");
-	select.kuva6 = Art("kuva6");
-	select.kuva7 = Art("kuva7");
-	select.kuva8 = Art("kuva8");
-	select.kuva9 = Art("kuva9");
+	select.kuva1 = new Texture("kuva1");
+	select.kuva2 = new Texture("kuva2");
+	select.kuva3 = new Texture("kuva3");
+	select.kuva4 = new Texture("kuva4");
+	select.kuva5 = new Texture("kuva5");
+	select.kuva6 = new Texture("kuva6");
+	select.kuva7 = new Texture("kuva7");
+	select.kuva8 = new Texture("kuva8");
+	select.kuva9 = new Texture("kuva9");
 	grades.Start();
 	select.Start();
 	return select;
@@ -100,7 +100,7 @@ var goal = Attach<Collider>("maali");
 goal.gameObject.tag = "maali";
 Attach<gamemusic>("GameMusic").Awake();
 var toMenu = Attach<radaltavalikkoon>("valikko");
-Console.WriteLine("MenuMusic " + (GameObject.Find("MenuMusic") ? "plays" : "gone") + ", GameMusic " + (GameObject.Find("GameMusic") ? "plays" : "gone"));
+Console.WriteLine(Music());
 landing.Start();
 clock.Start();
 Console.WriteLine("clock started: best time " + clock.ennatysaika.text);
@@ -141,4 +141,4 @@ Input.held.Clear();
 Console.WriteLine("level " + Application.loadedLevel + " loaded");
 BuildMenu();
 Console.WriteLine("menu built again: " + Texts(GameObject.Find("map1")) + ", " + Texts(GameObject.Find("map2")));
-Console.WriteLine("MenuMusic " + (GameObject.Find("MenuMusic") ? "plays" : "gone") + ", GameMusic " + (GameObject.Find("GameMusic") ? "plays" : "gone"));
+Console.WriteLine(Music());
