@@ -29,17 +29,17 @@ public class aika2 : MonoBehaviour {
   public GUIText ennatysaika;
 	// Use this for initialization
   public void Start(){
-   // Reads the same keys aika writes; GetInt gives 0 for a level never played.
-   rata1ennatys=PlayerPrefs.GetInt("rata1aikasave");
-   rata2ennatys=PlayerPrefs.GetInt("rata2aikasave");
-   rata3ennatys=PlayerPrefs.GetInt("rata3aikasave");
-   rata4ennatys=PlayerPrefs.GetInt("rata4aikasave");
-   rata5ennatys=PlayerPrefs.GetInt("rata5aikasave");
-   rata6ennatys=PlayerPrefs.GetInt("rata6aikasave");
-   rata7ennatys=PlayerPrefs.GetInt("rata7aikasave");
-   rata8ennatys=PlayerPrefs.GetInt("rata8aikasave");
-   rata9ennatys=PlayerPrefs.GetInt("rata9aikasave");
-   rata10ennatys=PlayerPrefs.GetInt("rata10aikasave");
+   // Reads the same keys aika writes; a level never played reads as the no-record 99.
+   rata1ennatys=PlayerPrefs.GetInt("rata1aikasave",99);
+   rata2ennatys=PlayerPrefs.GetInt("rata2aikasave",99);
+   rata3ennatys=PlayerPrefs.GetInt("rata3aikasave",99);
+   rata4ennatys=PlayerPrefs.GetInt("rata4aikasave",99);
+   rata5ennatys=PlayerPrefs.GetInt("rata5aikasave",99);
+   rata6ennatys=PlayerPrefs.GetInt("rata6aikasave",99);
+   rata7ennatys=PlayerPrefs.GetInt("rata7aikasave",99);
+   rata8ennatys=PlayerPrefs.GetInt("rata8aikasave",99);
+   rata9ennatys=PlayerPrefs.GetInt("rata9aikasave",99);
+   rata10ennatys=PlayerPrefs.GetInt("rata10aikasave",99);
  // Example: a best of 20 on map1 fails 19 and passes 21, so kuva2. The stored no-record value 99
  // is above every last bound, so the material keeps its own texture, while a raw 0 gets kuva1.
  if(rata1ennatys<19)

@@ -80,12 +80,14 @@ public class MenuTests : Scene
 		grades.kuva4 = kuvat[4];
 		grades.kuva5 = kuvat[5];
 		// Per map: stored best time and the grade expected, 0 for the material's own texture.
+		// Level 8 was never finished: its key is missing and reads as the no-record 99.
 		int[] times = { 18, 25, 33, 44, 64, 65, 0, 99, 74 };
 		int[] expected = { 1, 2, 3, 4, 5, 0, 1, 0, 5 };
 		for (int n = 1; n <= 9; n++)
 		{
 			new GameObject("map" + n);
-			PlayerPrefs.SetInt("rata" + n + "aikasave", times[n - 1]);
+			if (n != 8)
+				PlayerPrefs.SetInt("rata" + n + "aikasave", times[n - 1]);
 		}
 		grades.Start();
 		for (int n = 1; n <= 9; n++)

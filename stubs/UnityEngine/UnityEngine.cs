@@ -170,10 +170,12 @@ namespace UnityEngine
 	{
 		static readonly Dictionary<string, int> ints = new Dictionary<string, int>();
 
-		public static int GetInt(string key)
+		public static int GetInt(string key) { return GetInt(key, 0); }
+
+		public static int GetInt(string key, int defaultValue)
 		{
 			int value;
-			return ints.TryGetValue(key, out value) ? value : 0;
+			return ints.TryGetValue(key, out value) ? value : defaultValue;
 		}
 
 		public static void SetInt(string key, int value) { ints[key] = value; }
