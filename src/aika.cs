@@ -83,7 +83,7 @@ public class aika : MonoBehaviour {
    rata26ennatys=PlayerPrefs.GetInt("rata26aikasave");
    rata27ennatys=PlayerPrefs.GetInt("rata27aikasave");
  // This display uses the raw stored value, read before the reset below turns values under 3 into
- // 98.
+ // 98; start() at the end shows the value after the reset.
  if(ratataso==1)
 	ennatysaika.text=rata1ennatys.ToString(); 
  if(ratataso==2)
@@ -248,6 +248,8 @@ public class aika : MonoBehaviour {
 	rata27ennatys=98;
     PlayerPrefs.SetInt("rata27aikasave",99);
  }
+ // Shown again after the reset, so a level with no record shows 98 and not the raw 0.
+ start();
  }
  /// <summary>
  /// Runs at the fixed timestep, so the count advances in physics steps, not in rendered frames.
