@@ -14,13 +14,13 @@ public class kameraseuraa : MonoBehaviour
 	/// </summary>
 	public virtual void Update (){	
 		//z akselin etaisyys kamera ja "target" pallon valilla, mùùritelty editorissa
-		var xpos = target.position.z - distance;
+		var zpos = target.position.z - distance;
 		
 		//position on kamerassa oleva vector3 luokka, jolla tehdààn mità halutaan positiolle.
 		var newposition = transform.position;
 		
 		//asetetaan tehty z positio kameran z positioksi
-		newposition.z = xpos;
+		newposition.z = zpos;
 
 		//laitetaan kamera positioon, eli seurataan palloa z akselilla.
 		transform.position = newposition;
@@ -33,11 +33,10 @@ public class kameraseuraa : MonoBehaviour
 		transform.position = position2;
 		
 		//x akselin etaisyys kamera ja "target" pallon valilla, mùùritelty editorissa
-		var zpos = target.position.x - distance3;
+		var xpos = target.position.x - distance3;
 		
-		// Despite its name, zpos is the x coordinate, taken with distance3.
 		var position3 = transform.position;
-		position3.x = zpos;
+		position3.x = xpos;
 		transform.position = position3;	
 	}
 	
