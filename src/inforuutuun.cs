@@ -12,9 +12,8 @@ public class inforuutuun : MonoBehaviour
 	
 	public virtual void OnMouseDown (){
 
-		int i = 31;
 		Vector3 position = GameObject.Find("Main Camera").transform.position;
-		position.x = i;
+		position.x = 31;
 		GameObject.Find("Main Camera").transform.position = position;
 	}
 	

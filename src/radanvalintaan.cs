@@ -25,9 +25,8 @@ public class radanvalintaan : MonoBehaviour
 	public virtual void OnMouseDown (){
 		//siirretaan kamera x akselilla kohtaan -31, eli radanvalintaruutuun.
 		
-		int i = -31;
 		Vector3 position = GameObject.Find("Main Camera").transform.position;
-		position.x = i;
+		position.x = -31;
 		GameObject.Find("Main Camera").transform.position = position;
 /*
 

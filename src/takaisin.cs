@@ -9,9 +9,8 @@ public class takaisin : MonoBehaviour
 	public virtual void OnMouseDown (){
 		
 		// x = 0 is the main view, between the -31 and 31 views.
-		int i = 0;
 		Vector3 position = GameObject.Find("Main Camera").transform.position;
-		position.x = i;
+		position.x = 0;
 		GameObject.Find("Main Camera").transform.position = position;
 	}
 	
