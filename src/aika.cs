@@ -340,7 +340,7 @@ label.text = timeUse.ToString();
   public void stop(){
   if(ratataso==1){
 		ennatysaika.text=rata1ennatys.ToString();
-		if(!(timeUse>=rata1ennatys)){
+		if(timeUse<rata1ennatys){
 		// The cast loses nothing, since timeUse only grows in steps of 1 from 0.
 		rata1ennatys=(int)timeUse;
         // Written under the level's key, the same key Start and the level-select screen read.
@@ -350,7 +350,7 @@ label.text = timeUse.ToString();
 	}
   if(ratataso==2){
 		ennatysaika.text=rata2ennatys.ToString();
-		if(!(timeUse>=rata2ennatys)){
+		if(timeUse<rata2ennatys){
 		rata2ennatys=(int)timeUse;
         PlayerPrefs.SetInt("rata2aikasave",rata2ennatys);
 		ennatysaika.text=rata2ennatys.ToString();
@@ -358,7 +358,7 @@ label.text = timeUse.ToString();
 	}
   if(ratataso==3){
 		ennatysaika.text=rata3ennatys.ToString();
-		if(!(timeUse>=rata3ennatys)){
+		if(timeUse<rata3ennatys){
 		rata3ennatys=(int)timeUse;
         PlayerPrefs.SetInt("rata3aikasave",rata3ennatys);
 		ennatysaika.text=rata3ennatys.ToString();
@@ -366,7 +366,7 @@ label.text = timeUse.ToString();
 	}
   if(ratataso==4){
 		ennatysaika.text=rata4ennatys.ToString();
-		if(!(timeUse>=rata4ennatys)){
+		if(timeUse<rata4ennatys){
 		rata4ennatys=(int)timeUse;
         PlayerPrefs.SetInt("rata4aikasave",rata4ennatys);
 		ennatysaika.text=rata4ennatys.ToString();
@@ -374,7 +374,7 @@ label.text = timeUse.ToString();
 	}
   if(ratataso==5){
 		ennatysaika.text=rata5ennatys.ToString();
-		if(!(timeUse>=rata5ennatys)){
+		if(timeUse<rata5ennatys){
 		rata5ennatys=(int)timeUse;
         PlayerPrefs.SetInt("rata5aikasave",rata5ennatys);
 		ennatysaika.text=rata5ennatys.ToString();
@@ -382,7 +382,7 @@ label.text = timeUse.ToString();
 	}
   if(ratataso==6){
 		ennatysaika.text=rata6ennatys.ToString();
-		if(!(timeUse>=rata6ennatys)){
+		if(timeUse<rata6ennatys){
 		rata6ennatys=(int)timeUse;
         PlayerPrefs.SetInt("rata6aikasave",rata6ennatys);
 		ennatysaika.text=rata6ennatys.ToString();
@@ -390,7 +390,7 @@ label.text = timeUse.ToString();
 	}
   if(ratataso==7){
 		ennatysaika.text=rata7ennatys.ToString();
-		if(!(timeUse>=rata7ennatys)){
+		if(timeUse<rata7ennatys){
 		rata7ennatys=(int)timeUse;
         PlayerPrefs.SetInt("rata7aikasave",rata7ennatys);
 		ennatysaika.text=rata7ennatys.ToString();
@@ -398,7 +398,7 @@ label.text = timeUse.ToString();
 	}
   if(ratataso==8){
 		ennatysaika.text=rata8ennatys.ToString();
-		if(!(timeUse>=rata8ennatys)){
+		if(timeUse<rata8ennatys){
 		rata8ennatys=(int)timeUse;
         PlayerPrefs.SetInt("rata8aikasave",rata8ennatys);
 		ennatysaika.text=rata8ennatys.ToString();
@@ -406,7 +406,7 @@ label.text = timeUse.ToString();
 	}
   if(ratataso==9){
 		ennatysaika.text=rata9ennatys.ToString();
-		if(!(timeUse>=rata9ennatys)){
+		if(timeUse<rata9ennatys){
 		rata9ennatys=(int)timeUse;
         PlayerPrefs.SetInt("rata9aikasave",rata9ennatys);
 		ennatysaika.text=rata9ennatys.ToString();
@@ -414,7 +414,7 @@ label.text = timeUse.ToString();
 	}
   if(ratataso==10){
 		ennatysaika.text=rata10ennatys.ToString();
-		if(!(timeUse>=rata10ennatys)){
+		if(timeUse<rata10ennatys){
 		rata10ennatys=(int)timeUse;
         PlayerPrefs.SetInt("rata10aikasave",rata10ennatys);
 		ennatysaika.text=rata10ennatys.ToString();
@@ -422,7 +422,7 @@ label.text = timeUse.ToString();
 	}
   if(ratataso==11){
 		ennatysaika.text=rata11ennatys.ToString();
-		if(!(timeUse>=rata11ennatys)){
+		if(timeUse<rata11ennatys){
 		rata11ennatys=(int)timeUse;
         PlayerPrefs.SetInt("rata11aikasave",rata11ennatys);
 		ennatysaika.text=rata11ennatys.ToString();
@@ -430,7 +430,7 @@ label.text = timeUse.ToString();
 	}
   if(ratataso==12){
 		ennatysaika.text=rata12ennatys.ToString();
-		if(!(timeUse>=rata12ennatys)){
+		if(timeUse<rata12ennatys){
 		rata12ennatys=(int)timeUse;
         PlayerPrefs.SetInt("rata12aikasave",rata12ennatys);
 		ennatysaika.text=rata12ennatys.ToString();
@@ -438,7 +438,7 @@ label.text = timeUse.ToString();
 	}
   if(ratataso==13){
 		ennatysaika.text=rata13ennatys.ToString();
-		if(!(timeUse>=rata13ennatys)){
+		if(timeUse<rata13ennatys){
 		rata13ennatys=(int)timeUse;
         PlayerPrefs.SetInt("rata13aikasave",rata13ennatys);
 		ennatysaika.text=rata13ennatys.ToString();
@@ -446,7 +446,7 @@ label.text = timeUse.ToString();
 	}
   if(ratataso==14){
 		ennatysaika.text=rata14ennatys.ToString();
-		if(!(timeUse>=rata14ennatys)){
+		if(timeUse<rata14ennatys){
 		rata14ennatys=(int)timeUse;
         PlayerPrefs.SetInt("rata14aikasave",rata14ennatys);
 		ennatysaika.text=rata14ennatys.ToString();
@@ -454,7 +454,7 @@ label.text = timeUse.ToString();
 	}
   if(ratataso==15){
 		ennatysaika.text=rata15ennatys.ToString();
-		if(!(timeUse>=rata15ennatys)){
+		if(timeUse<rata15ennatys){
 		rata15ennatys=(int)timeUse;
         PlayerPrefs.SetInt("rata15aikasave",rata15ennatys);
 		ennatysaika.text=rata15ennatys.ToString();
@@ -462,7 +462,7 @@ label.text = timeUse.ToString();
 	}
   if(ratataso==16){
 		ennatysaika.text=rata16ennatys.ToString();
-		if(!(timeUse>=rata16ennatys)){
+		if(timeUse<rata16ennatys){
 		rata16ennatys=(int)timeUse;
         PlayerPrefs.SetInt("rata16aikasave",rata16ennatys);
 		ennatysaika.text=rata16ennatys.ToString();
@@ -470,7 +470,7 @@ label.text = timeUse.ToString();
 	}
   if(ratataso==17){
 		ennatysaika.text=rata17ennatys.ToString();
-		if(!(timeUse>=rata17ennatys)){
+		if(timeUse<rata17ennatys){
 		rata17ennatys=(int)timeUse;
         PlayerPrefs.SetInt("rata17aikasave",rata17ennatys);
 		ennatysaika.text=rata17ennatys.ToString();
@@ -478,7 +478,7 @@ label.text = timeUse.ToString();
 	}
   if(ratataso==18){
 		ennatysaika.text=rata18ennatys.ToString();
-		if(!(timeUse>=rata18ennatys)){
+		if(timeUse<rata18ennatys){
 		rata18ennatys=(int)timeUse;
         PlayerPrefs.SetInt("rata18aikasave",rata18ennatys);
 		ennatysaika.text=rata18ennatys.ToString();
@@ -488,7 +488,7 @@ label.text = timeUse.ToString();
 	
  if(ratataso==19){
 		ennatysaika.text=rata19ennatys.ToString();
-		if(!(timeUse>=rata19ennatys)){
+		if(timeUse<rata19ennatys){
 		rata19ennatys=(int)timeUse;
         PlayerPrefs.SetInt("rata19aikasave",rata19ennatys);
 		ennatysaika.text=rata19ennatys.ToString();
@@ -496,7 +496,7 @@ label.text = timeUse.ToString();
 	}
   if(ratataso==20){
 		ennatysaika.text=rata20ennatys.ToString();
-		if(!(timeUse>=rata20ennatys)){
+		if(timeUse<rata20ennatys){
 		rata20ennatys=(int)timeUse;
         PlayerPrefs.SetInt("rata20aikasave",rata20ennatys);
 		ennatysaika.text=rata20ennatys.ToString();
@@ -504,7 +504,7 @@ label.text = timeUse.ToString();
 	}
   if(ratataso==21){
 		ennatysaika.text=rata21ennatys.ToString();
-		if(!(timeUse>=rata21ennatys)){
+		if(timeUse<rata21ennatys){
 		rata21ennatys=(int)timeUse;
         PlayerPrefs.SetInt("rata21aikasave",rata21ennatys);
 		ennatysaika.text=rata21ennatys.ToString();
@@ -512,7 +512,7 @@ label.text = timeUse.ToString();
 	}
   if(ratataso==22){
 		ennatysaika.text=rata22ennatys.ToString();
-		if(!(timeUse>=rata22ennatys)){
+		if(timeUse<rata22ennatys){
 		rata22ennatys=(int)timeUse;
         PlayerPrefs.SetInt("rata22aikasave",rata22ennatys);
 		ennatysaika.text=rata22ennatys.ToString();
@@ -520,7 +520,7 @@ label.text = timeUse.ToString();
 	}
   if(ratataso==23){
 		ennatysaika.text=rata23ennatys.ToString();
-		if(!(timeUse>=rata23ennatys)){
+		if(timeUse<rata23ennatys){
 		rata23ennatys=(int)timeUse;
         PlayerPrefs.SetInt("rata23aikasave",rata23ennatys);
 		ennatysaika.text=rata23ennatys.ToString();
@@ -528,7 +528,7 @@ label.text = timeUse.ToString();
 	}
   if(ratataso==24){
 		ennatysaika.text=rata24ennatys.ToString();
-		if(!(timeUse>=rata24ennatys)){
+		if(timeUse<rata24ennatys){
 		rata24ennatys=(int)timeUse;
         PlayerPrefs.SetInt("rata24aikasave",rata24ennatys);
 		ennatysaika.text=rata24ennatys.ToString();
@@ -536,7 +536,7 @@ label.text = timeUse.ToString();
 	}
   if(ratataso==25){
 		ennatysaika.text=rata25ennatys.ToString();
-		if(!(timeUse>=rata25ennatys)){
+		if(timeUse<rata25ennatys){
 		rata25ennatys=(int)timeUse;
         PlayerPrefs.SetInt("rata25aikasave",rata25ennatys);
 		ennatysaika.text=rata25ennatys.ToString();
@@ -544,7 +544,7 @@ label.text = timeUse.ToString();
 	}
   if(ratataso==26){
 		ennatysaika.text=rata26ennatys.ToString();
-		if(!(timeUse>=rata26ennatys)){
+		if(timeUse<rata26ennatys){
 		rata26ennatys=(int)timeUse;
         PlayerPrefs.SetInt("rata26aikasave",rata26ennatys);
 		ennatysaika.text=rata26ennatys.ToString();
@@ -552,7 +552,7 @@ label.text = timeUse.ToString();
 	}
   if(ratataso==27){
 		ennatysaika.text=rata27ennatys.ToString();
-		if(!(timeUse>=rata27ennatys)){
+		if(timeUse<rata27ennatys){
 		rata27ennatys=(int)timeUse;
         PlayerPrefs.SetInt("rata27aikasave",rata27ennatys);
 		ennatysaika.text=rata27ennatys.ToString();
