@@ -29,7 +29,7 @@ public class laattaliikkuuylos : MonoBehaviour
 			
 		//alas nopeudella 4
 		if (arvo1 == 2)
-			transform.Translate(0, 0 - Time.deltaTime * 4, 0);	
+			transform.Translate(0, -Time.deltaTime * 4, 0);	
 		
 		//esteen paikka yli ylarajan
 		if (transform.position.y > arvo2)
